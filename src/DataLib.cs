@@ -1,0 +1,9 @@
+namespace Bralerio.Shared.DataAccess
+{
+    /// <summary>
+    /// The data library that a bridge is given.
+    /// </summary>
+    public class DataLib
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Bralerio.Shared.Report
+{
+    /// <summary>
+    /// A bridge that processes a report.
+    /// </summary>
+    public interface IReportProcess
+    {
+    }
+}
